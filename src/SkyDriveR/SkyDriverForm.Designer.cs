@@ -339,18 +339,21 @@ namespace SkyDriver
             this.smallToolStripMenuItem.Name = "smallToolStripMenuItem";
             this.smallToolStripMenuItem.Size = new System.Drawing.Size(109, 22);
             this.smallToolStripMenuItem.Text = "small";
+            this.smallToolStripMenuItem.Click += new System.EventHandler(this.smallToolStripMenuItem_Click);
             // 
             // mediumToolStripMenuItem2
             // 
             this.mediumToolStripMenuItem2.Name = "mediumToolStripMenuItem2";
             this.mediumToolStripMenuItem2.Size = new System.Drawing.Size(109, 22);
             this.mediumToolStripMenuItem2.Text = "medium";
+            this.mediumToolStripMenuItem2.Click += new System.EventHandler(this.mediumToolStripMenuItem2_Click);
             // 
             // largeToolStripMenuItem
             // 
             this.largeToolStripMenuItem.Name = "largeToolStripMenuItem";
             this.largeToolStripMenuItem.Size = new System.Drawing.Size(109, 22);
             this.largeToolStripMenuItem.Text = "large";
+            this.largeToolStripMenuItem.Click += new System.EventHandler(this.largeToolStripMenuItem_Click);
             // 
             // hPToolStripMenuItem
             // 

@@ -155,6 +155,7 @@ namespace SkyDriver
             try
             {
                 // rootフォルダを一覧の中から探す
+                this.folder = null;
                 WebFolderInfo[] folderList = sdwc.ListRootWebFolders();
                 foreach ( WebFolderInfo wfi in folderList )
                 {
@@ -169,6 +170,7 @@ namespace SkyDriver
                 if ( this.folder == null )
                 {
                     sdwc.CreateRootWebFolder( ROOT, WebFolderItemShareType.AnyoneWithTheLink );
+                    folderList = sdwc.ListRootWebFolders();
                     foreach ( WebFolderInfo wfi in folderList )
                     {
                         if ( wfi.Name.Equals( ROOT ) )
@@ -254,10 +256,10 @@ namespace SkyDriver
                         // 暗号化して送る場合                        
                         if ( checkBoxEncrypt.Checked )
                         {
-                            if ( info.FullName.Equals( fnArray[I].Substring( fnArray[I].LastIndexOf( "\\" ) + 1 ) + ".enc" ) )
+                            if ( info.FullName.Equals( fnArray[I].Substring( fnArray[I].LastIndexOf( Path.DirectorySeparatorChar ) + 1 ) + ".enc" ) )
                             {
                                 flg = true;
-                                this.confirm = new ConfirmForm( "Overwrite", fnArray[I].Substring( fnArray[I].LastIndexOf( "\\" ) + 1 ) + ".enc" );
+                                this.confirm = new ConfirmForm( "Overwrite", fnArray[I].Substring( fnArray[I].LastIndexOf( Path.DirectorySeparatorChar ) + 1 ) + ".enc" );
                                 if ( this.confirm.ShowDialog( this ) == DialogResult.Yes )
                                 {
                                     Rijndael.EncryptFile( fnArray[I], Properties.Settings.Default.key );
@@ -265,10 +267,10 @@ namespace SkyDriver
                                 }
                             }                            
                         }
-                        else if ( info.FullName.Equals( fnArray[I].Substring( fnArray[I].LastIndexOf( "\\" ) + 1 ) ) )
+                        else if ( info.FullName.Equals( fnArray[I].Substring( fnArray[I].LastIndexOf( Path.DirectorySeparatorChar ) + 1 ) ) )
                         {
                             flg = true;
-                            this.confirm = new ConfirmForm( "Overwrite", fnArray[I].Substring( fnArray[I].LastIndexOf( "\\" ) + 1 ) );
+                            this.confirm = new ConfirmForm( "Overwrite", fnArray[I].Substring( fnArray[I].LastIndexOf( Path.DirectorySeparatorChar ) + 1 ) );
                             if ( this.confirm.ShowDialog( this ) == DialogResult.Yes )
                             {
                                 ia[I] = sdwc.BeginUploadWebFile( fnArray[I], folder, null );
@@ -307,7 +309,7 @@ namespace SkyDriver
                     {
                         if ( ia[I] != null )
                         {
-                            this.listBoxWebFileList.Items.Add( fnArray[I].Substring( fnArray[I].LastIndexOf( '\\' ) + 1 ) + ".enc" );
+                            this.listBoxWebFileList.Items.Add( fnArray[I].Substring( fnArray[I].LastIndexOf( Path.DirectorySeparatorChar ) + 1 ) + ".enc" );
                             File.Delete( fnArray[I] + ".enc" );
                         }
                     }
@@ -315,7 +317,7 @@ namespace SkyDriver
                     {
                         if ( ia[I] != null )
                         {
-                            this.listBoxWebFileList.Items.Add( fnArray[I].Substring( fnArray[I].LastIndexOf( '\\' ) + 1 ) );
+                            this.listBoxWebFileList.Items.Add( fnArray[I].Substring( fnArray[I].LastIndexOf( Path.DirectorySeparatorChar ) + 1 ) );
                         }
                     }
                 }
@@ -384,10 +386,10 @@ namespace SkyDriver
                         // 暗号化して送る場合                        
                         if ( checkBoxEncrypt.Checked )
                         {
-                            if ( info.FullName.Equals( fnArray[I].Substring( fnArray[I].LastIndexOf( "\\" ) + 1 ) + ".enc" ) )
+                            if ( info.FullName.Equals( fnArray[I].Substring( fnArray[I].LastIndexOf( Path.DirectorySeparatorChar ) + 1 ) + ".enc" ) )
                             {
                                 flg = true;
-                                this.confirm = new ConfirmForm( "Overwrite", fnArray[I].Substring( fnArray[I].LastIndexOf( "\\" ) + 1 ) + ".enc" );
+                                this.confirm = new ConfirmForm( "Overwrite", fnArray[I].Substring( fnArray[I].LastIndexOf( Path.DirectorySeparatorChar ) + 1 ) + ".enc" );
                                 if ( this.confirm.ShowDialog( this ) == DialogResult.Yes )
                                 {
                                     Rijndael.EncryptFile( fnArray[I], Properties.Settings.Default.key );
@@ -395,10 +397,10 @@ namespace SkyDriver
                                 }
                             }                            
                         }
-                        else if ( info.FullName.Equals( fnArray[I].Substring( fnArray[I].LastIndexOf( "\\" ) + 1 ) ) )
+                        else if ( info.FullName.Equals( fnArray[I].Substring( fnArray[I].LastIndexOf( Path.DirectorySeparatorChar ) + 1 ) ) )
                         {
                             flg = true;
-                            this.confirm = new ConfirmForm( "Overwrite", fnArray[I].Substring( fnArray[I].LastIndexOf( "\\" ) + 1 ) );
+                            this.confirm = new ConfirmForm( "Overwrite", fnArray[I].Substring( fnArray[I].LastIndexOf( Path.DirectorySeparatorChar ) + 1 ) );
                             if ( this.confirm.ShowDialog( this ) == DialogResult.Yes )
                             {
                                 ia[I] = sdwc.BeginUploadWebFile( fnArray[I], folder, null );
@@ -436,7 +438,7 @@ namespace SkyDriver
                     {
                         if ( ia[I] != null )
                         {
-                            this.listBoxWebFileList.Items.Add( fnArray[I].Substring( fnArray[I].LastIndexOf( '\\' ) + 1 ) + ".enc" );
+                            this.listBoxWebFileList.Items.Add( fnArray[I].Substring( fnArray[I].LastIndexOf( Path.DirectorySeparatorChar ) + 1 ) + ".enc" );
                             File.Delete( fnArray[I] + ".enc" );
                         }
                     }
@@ -444,7 +446,7 @@ namespace SkyDriver
                     {
                         if ( ia[I] != null )
                         {
-                            this.listBoxWebFileList.Items.Add( fnArray[I].Substring( fnArray[I].LastIndexOf( '\\' ) + 1 ) );
+                            this.listBoxWebFileList.Items.Add( fnArray[I].Substring( fnArray[I].LastIndexOf( Path.DirectorySeparatorChar ) + 1 ) );
                         }                                                
                     }
                 }
@@ -620,13 +622,13 @@ namespace SkyDriver
         /// <param name="e"></param>
         private void textBoxDestination_TextChanged( object sender, EventArgs e )
         {
-            if ( this.textBoxDestination.Text.EndsWith( "\\" ) )
+            if ( this.textBoxDestination.Text.EndsWith( Path.DirectorySeparatorChar.ToString() ) )
             {
                 this.basePath = this.textBoxDestination.Text;
             }
             else
             {
-                this.basePath = this.textBoxDestination.Text + "\\";
+                this.basePath = this.textBoxDestination.Text + Path.DirectorySeparatorChar;
             }
         }
         #endregion
