@@ -92,6 +92,7 @@ namespace SkyDriver.Tests
 
         private static string Describe( Form form )
         {
+            // Mono のメッセージボックスは文を msgbox_text に持つ
             FieldInfo text = form.GetType().GetField( "msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic );
             if ( text != null )
             {
