@@ -113,7 +113,6 @@ namespace SkyDriver
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.listBoxWebFileList.FormattingEnabled = true;
-            this.listBoxWebFileList.ItemHeight = 12;
             this.listBoxWebFileList.Location = new System.Drawing.Point(67, 64);
             this.listBoxWebFileList.Name = "listBoxWebFileList";
             this.listBoxWebFileList.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;

@@ -318,10 +318,12 @@ namespace SkyDriver.Tests
             ListBox list = this.Field<ListBox>( "listBoxWebFileList" );
             this.Field<ToolStripMenuItem>( "largeToolStripMenuItem" ).PerformClick();
             Assert.AreEqual( 15F, list.Font.Size );
+            int large = list.ItemHeight;
             this.Field<ToolStripMenuItem>( "mediumToolStripMenuItem2" ).PerformClick();
             Assert.AreEqual( 12F, list.Font.Size );
             this.Field<ToolStripMenuItem>( "smallToolStripMenuItem" ).PerformClick();
             Assert.AreEqual( 9F, list.Font.Size );
+            Assert.Greater( large, list.ItemHeight );
         }
 
         [Test]
