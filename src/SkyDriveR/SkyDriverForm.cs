@@ -94,6 +94,11 @@ namespace SkyDriver
         /// </summary>
         private void Connect()
         {
+            // アカウント設定のキャンセルなどで閉じられていれば何もしない
+            if ( this.IsDisposed )
+            {
+                return;
+            }
             if ( this.KILL >= 3 )
             {
                 MessageBox.Show( "3rd Authentication fails\n this app be killed" );
@@ -149,6 +154,11 @@ namespace SkyDriver
         /// </summary>
         private void SettingFolder()
         {
+            // アカウント設定のキャンセルなどで閉じられていれば何もしない
+            if ( this.IsDisposed )
+            {
+                return;
+            }
             this.message = new MessageForm( "Setting Default Folder..." );
             this.message.Show();            
             
@@ -202,6 +212,11 @@ namespace SkyDriver
         /// </summary>
         private void RefreshList()
         {
+            // アカウント設定のキャンセルなどで閉じられていれば何もしない
+            if ( this.IsDisposed )
+            {
+                return;
+            }
             this.message = new MessageForm( "Refreshing SkyDriveR File List" );
             this.message.Show();            
             
@@ -524,7 +539,7 @@ namespace SkyDriver
                             if ( webFileInfo.FullName.Equals( sel[J] ) )
                             {
 
-                                if ( File.Exists( basePath + sel[J].Substring( 0, sel[J].Length - 4 ) ) )
+                                if ( sel[J].EndsWith( ".enc" ) && File.Exists( basePath + sel[J].Substring( 0, sel[J].Length - 4 ) ) )
                                 {
 
                                     // 確認
@@ -679,9 +694,13 @@ namespace SkyDriver
                             {
                                 items[J] = this.listBoxWebFileList.SelectedItems[J];
                             }
-                            // ここでListBoxから削除
+                            // 削除の終了を待ってからListBoxから削除（失敗は例外で知らせ、一覧に残す）
                             for ( int J = 0; J < ia.Length; J++ )
                             {
+                                if ( ia[J] != null )
+                                {
+                                    sdwc.EndDeleteWebFile( ia[J] );
+                                }
                                 listBoxWebFileList.Items.Remove( items[J] );    
                             }                                                        
                         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -53,13 +54,18 @@ namespace SkyDriver.Tests
         [Test]
         public void SignInAsksAgainAfterARefusalThenCreatesAndListsSkyDriveR()
         {
-            this.dialogs.Then( Dialogs.SignIn( "", "" ) ).Then( f => f.Close() ).Then( Dialogs.SignIn( "alice", "pw" ) );
+            this.dialogs.Then( Dialogs.SignIn( "", "" ) ).Then( f => f.Close() ).Then( Dialogs.SignIn( "alice", "my password" ) );
             this.Start();
 
             CollectionAssert.AreEqual( new[] { "SettingForm", "Enter Your Account Infomation", "SettingForm" }, this.dialogs.Seen );
             Assert.IsFalse( this.form.IsDisposed );
             Assert.AreEqual( "alice", Setting( "userName" ) );
-            Assert.AreEqual( "pw", Setting( "password" ) );
+            Assert.AreEqual( "my password", Setting( "password" ) );
+            // ユーザー設定ファイルに書かれる値にパスワードがそのまま出ない
+            foreach ( SettingsPropertyValue value in ( ( SettingsBase )Settings ).PropertyValues )
+            {
+                StringAssert.DoesNotContain( "my password", ( string )value.SerializedValue );
+            }
             Assert.IsTrue( Directory.Exists( this.Remote( "alice", "" ) ) );
             Assert.AreEqual( "alice", this.Field<TextBox>( "textBoxSkyDriveRDirectory" ).Text );
             CollectionAssert.IsEmpty( this.Listed );
@@ -85,7 +91,7 @@ namespace SkyDriver.Tests
             this.dialogs.Then( Dialogs.Press( "buttonCancel" ) );
             this.Start();
 
-            Assert.AreEqual( "SettingForm", this.dialogs.Seen[0] );
+            CollectionAssert.AreEqual( new[] { "SettingForm" }, this.dialogs.Seen );
             Assert.IsTrue( this.form.IsDisposed );
             Assert.IsFalse( Directory.Exists( Path.Combine( this.root, "sky" ) ) );
         }
@@ -179,11 +185,12 @@ namespace SkyDriver.Tests
         public void DownloadWritesTheSelectedFilesAndDecryptsEnc()
         {
             Write( this.Remote( "alice", "a.txt" ), "plain" );
+            Write( this.Remote( "alice", "abc" ), "short" );
             this.UploadEncrypted( "b.txt", "secret", "k1" );
             Setting( "key", "k1" );
             this.SignedIn( "alice" );
             this.Field<TextBox>( "textBoxDestination" ).Text = this.download;
-            this.Select( "a.txt", "b.txt.enc" );
+            this.Select( "a.txt", "abc", "b.txt.enc" );
             this.Field<Button>( "buttonDownload" ).PerformClick();
 
             string b = Path.Combine( this.download, "b.txt" );
@@ -191,6 +198,7 @@ namespace SkyDriver.Tests
             Assert.AreEqual( "secret", File.ReadAllText( b ) );
             Assert.IsTrue( Dialogs.WaitFor( () => File.Exists( Path.Combine( this.download, "a.txt" ) ) ) );
             Assert.AreEqual( "plain", File.ReadAllText( Path.Combine( this.download, "a.txt" ) ) );
+            Assert.IsTrue( Dialogs.WaitFor( () => File.Exists( Path.Combine( this.download, "abc" ) ) ) );
         }
 
         [Test]
@@ -248,7 +256,7 @@ namespace SkyDriver.Tests
 
             this.dialogs.Then( Dialogs.Press( "buttonYes" ) );
             this.Field<Button>( "buttonDelete" ).PerformClick();
-            Assert.IsTrue( Dialogs.WaitFor( () => !File.Exists( this.Remote( "alice", "a.txt" ) ) ) );
+            Assert.IsFalse( File.Exists( this.Remote( "alice", "a.txt" ) ) );
             CollectionAssert.AreEqual( new[] { "b.txt" }, this.Listed );
             Assert.IsTrue( File.Exists( this.Remote( "alice", "b.txt" ) ) );
         }
