@@ -10,7 +10,7 @@ using NUnit.Framework;
 namespace SkyDriver.Tests
 {
     /// <summary>
-    /// SkyDriverForm の各ジョブ（../shared/JOBS.md の J1〜J17）を、プログラムと同じようにフォームを表示して試す
+    /// SkyDriverForm の各機能を、プログラムと同じようにフォームを表示して試す
     /// SkyDrive は SKYDRIVE_DIR の一時フォルダー（stubs/ の代替品）
     /// </summary>
     [TestFixture]
@@ -50,7 +50,7 @@ namespace SkyDriver.Tests
         }
         #endregion
 
-        #region J1 サインイン
+        #region サインイン
         [Test]
         public void SignInAsksAgainAfterARefusalThenCreatesAndListsSkyDriveR()
         {
@@ -97,7 +97,7 @@ namespace SkyDriver.Tests
         }
         #endregion
 
-        #region J2 フォルダーと一覧、J8 更新、J9 アカウント再設定
+        #region フォルダーと一覧、更新、アカウント再設定
         [Test]
         public void ListsTheFilesOfAnExistingSkyDriveRFolderOnly()
         {
@@ -131,7 +131,7 @@ namespace SkyDriver.Tests
         }
         #endregion
 
-        #region J3 ドロップでアップロード
+        #region ドロップでアップロード
         [Test]
         public void DropOnTheListUploadsThePlainFile()
         {
@@ -180,7 +180,7 @@ namespace SkyDriver.Tests
         }
         #endregion
 
-        #region J4 選択したファイルのダウンロード、J5 ダブルクリック、J6 ダウンロード先
+        #region 選択したファイルのダウンロード、ダブルクリック、ダウンロード先
         [Test]
         public void DownloadWritesTheSelectedFilesAndDecryptsEnc()
         {
@@ -240,7 +240,7 @@ namespace SkyDriver.Tests
         }
         #endregion
 
-        #region J7 削除
+        #region 削除
         [Test]
         public void DeleteAsksThenDeletesTheChosenFile()
         {
@@ -262,7 +262,7 @@ namespace SkyDriver.Tests
         }
         #endregion
 
-        #region J10 鍵、J11 ローカルファイルの複合化
+        #region 鍵、ローカルファイルの複合化
         [Test]
         public void EncryptDecryptKeyStoresTheKey()
         {
@@ -296,7 +296,7 @@ namespace SkyDriver.Tests
         }
         #endregion
 
-        #region J12 透過度、J13 前面表示、J14 フォント、J17 終了
+        #region 透過度、前面表示、フォント、終了
         [Test]
         public void OpacityItemsSetTheWindowsOpacity()
         {
@@ -344,7 +344,7 @@ namespace SkyDriver.Tests
         }
         #endregion
 
-        #region J16 デバッグモード
+        #region デバッグモード
         [Test]
         public void DebugModeWaitsForTheDownloadAndShowsItsMilliseconds()
         {
